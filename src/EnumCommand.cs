@@ -1,0 +1,12 @@
+namespace M_Model
+{
+    using System;
+
+    /// <summary>
+    /// The command a hotkey runs; None is the zero value and the designer default of M_HotKey.Cmd.
+    /// </summary>
+    public enum EnumCommand
+    {
+        None = 0
+    }
+}

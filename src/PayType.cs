@@ -1,0 +1,14 @@
+namespace M_Model
+{
+    using System;
+
+    /// <summary>
+    /// Payment channel, resolved from M_PayInfo.PayName.
+    /// </summary>
+    public enum PayType
+    {
+        Zhifubao,
+        WeChat,
+        Yunshanfu
+    }
+}
