@@ -1,5 +1,6 @@
 namespace M_Model.Tests
 {
+    using System.Collections.Generic;
     using System.ComponentModel;
     using System.IO;
     using System.Runtime.Serialization.Formatters.Binary;
@@ -54,7 +55,7 @@ namespace M_Model.Tests
                 Money = 12.50M,
                 PayName = "银闪付",
                 OrderNumber = "A001",
-                goodsDetail = new System.Collections.Generic.List<M_Goods> { new M_Goods(), new M_Goods() }
+                goodsDetail = new List<M_Goods> { new M_Goods(), new M_Goods() }
             });
             Assert.Equal(12.50M, pay.Money);
             Assert.Equal("A001", pay.OrderNumber);
