@@ -100,4 +100,4 @@ namespace M_Model
             }
         }
     }
-					}
+}

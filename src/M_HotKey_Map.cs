@@ -12,4 +12,4 @@ namespace M_Model
         public M_HotKey to1 { set; get; }
         public M_HotKey to2 { set; get; }
     }
-					}
+}

@@ -52,4 +52,4 @@ namespace M_Model
             this.OrderNumber = "";
         }
     }
-					}
+}

@@ -15,4 +15,4 @@ namespace M_Model
             this.Checked = true;
         }
     }
-					}
+}

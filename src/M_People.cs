@@ -21,4 +21,4 @@ namespace M_Model
             this.RealName = "";
         }
     }
-					}
+}

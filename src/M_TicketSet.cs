@@ -22,4 +22,4 @@ namespace M_Model
             this.PayTicketSetArray = new List<M_PayTicketSetItem>();
         }
     }
-					}
+}
