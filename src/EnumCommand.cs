@@ -1,7 +1,5 @@
 namespace M_Model
 {
-    using System;
-
     /// <summary>
     /// The command a hotkey runs; None is the zero value and the designer default of M_HotKey.Cmd.
     /// </summary>

@@ -1,7 +1,5 @@
 namespace M_Model
 {
-    using System;
-
     /// <summary>
     /// Payment channel, resolved from M_PayInfo.PayName.
     /// </summary>
